@@ -8,7 +8,7 @@ namespace IBussiness
         {
             Test test = new Test();
             test.test1();
-            test.tes2();
+            test.test2();
             foreach (string arg in args)
             {
                 Console.WriteLine(new Test { IdCode = arg }.GetHashCode());

@@ -26,7 +26,7 @@ namespace IBussiness
             return (MethodBase.GetCurrentMethod().DeclaringType.FullName + "#" + IdCode).GetHashCode();
         }
 
-        public void tes2()
+        public void test2()
         {
             List<string> list = new List<string>();
             list.Add("a");

@@ -34,9 +34,9 @@ namespace IBussiness
         }
 
         [Fact]
-        public void Tes2PrintsNotFound()
+        public void Test2PrintsNotFound()
         {
-            Assert.Equal("不存在" + Environment.NewLine, Run(new Test().tes2));
+            Assert.Equal("不存在" + Environment.NewLine, Run(new Test().test2));
         }
     }
 }
